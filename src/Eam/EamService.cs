@@ -859,6 +859,31 @@ namespace Eam {
             base.Remove(item);
         }
     }
+
+    /// <summary>
+    /// Base of the agent-manager handles. Its runtime state base is the data object RuntimeInfo.
+    /// </summary>
+    [VmodlVersion("eam.version.version1")]
+    [Serializable]
+    public class EamObject : ManagedObject {
+        protected internal EamObject() {
+        }
+
+        [VmodlVersion("eam.version.version1")]
+        [Serializable]
+        public class RuntimeInfo : Vmomi.DynamicData {
+        }
+    }
+
+    /// <summary>
+    /// Handle to a remote agency, made by the runtime like an Agent handle.
+    /// </summary>
+    [VmodlVersion("eam.version.version1")]
+    [Serializable]
+    public class Agency : Eam.EamObject {
+        protected internal Agency() {
+        }
+    }
 }
 
 namespace Eam.Fault {
@@ -984,6 +1009,31 @@ namespace Eam.Fault {
 
         public new void Remove(Eam.Fault.InvalidAgentConfiguration item) {
             base.Remove(item);
+        }
+    }
+
+    /// <summary>
+    /// Base of the agent-manager faults that a call declares.
+    /// </summary>
+    [VmodlVersion("eam.version.version1")]
+    [Serializable]
+    public class EamFault : MethodFault {
+        protected internal EamFault() {
+        }
+
+        public EamFault(string message)
+            : base(message) {
+        }
+
+        protected EamFault(string message, System.Exception inner)
+            : base(message, inner) {
+        }
+
+        protected EamFault(
+                    System.Runtime.Serialization.SerializationInfo info,
+                    System.Runtime.Serialization.StreamingContext
+                        context)
+            : base(info, context) {
         }
     }
 }
@@ -1508,5 +1558,24 @@ namespace Eam.Issue {
         public new void Remove(Eam.Issue.UnknownAgentVm item) {
             base.Remove(item);
         }
+    }
+
+    /// <summary>
+    /// Base of every issue. Key tells one issue from another; array path nodes index by it.
+    /// </summary>
+    [VmodlVersion("eam.version.version1")]
+    [Serializable]
+    public class Issue : Vmomi.DynamicData {
+        [FilteredAs("key")]
+        public int Key {
+            get {
+                return mKey;
+            }
+            set {
+                mKey = value;
+            }
+        }
+
+        protected int mKey;
     }
 }

@@ -54,6 +54,23 @@ namespace Eam.Fault {
             Remove((object)item);
         }
     }
+    /// <summary>
+    /// Base of the agent-manager faults that any call may raise.
+    /// </summary>
+    [System.Serializable]
+    [VirtualInfrastructure.VmodlVersionAttribute("eam.version.version1")]
+    public class EamRuntimeFault : Vmomi.RuntimeFault {
+        protected internal EamRuntimeFault() {}
+        public EamRuntimeFault(string message) :
+                base(message) {
+        }
+        protected EamRuntimeFault(string message, System.Exception inner) :
+                base(message, inner) {
+        }
+        protected EamRuntimeFault(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) :
+                base(info, context) {
+        }
+    }
 }
 namespace Eam.Issue {
     [System.Serializable]
@@ -118,6 +135,13 @@ namespace Eam.Issue {
             Remove((object)item);
         }
     }
+    /// <summary>
+    /// Agent issue about the datastore for agent virtual machines.
+    /// </summary>
+    [System.Serializable]
+    [VirtualInfrastructure.VmodlVersionAttribute("eam.version.version1")]
+    public class NoAgentVmDatastore : Eam.Issue.AgentIssue {
+    }
 }
 namespace VmomiSupport.MetaTypes.Eam.Fault {
     /// <summary>
@@ -137,6 +161,13 @@ namespace VmomiSupport.MetaTypes.Eam.Fault {
             }
         }
         private static System.Type MirroredType = typeof(global::Eam.Fault.InvalidVibPackage);
+    }
+    public class EamRuntimeFault : VmomiSupport.PropertyContainer {
+        public EamRuntimeFault(System.Type pt, string pp) : base(pt, pp) {}
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+        private static System.Type MirroredType = typeof(global::Eam.Fault.EamRuntimeFault);
     }
 }
 namespace VmomiSupport.MetaTypes.Eam.Issue {
@@ -184,5 +215,43 @@ namespace VmomiSupport.MetaTypes.Eam.Issue {
                 return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "length");
             }
         }
+    }
+    public class NoAgentVmDatastore : VmomiSupport.PropertyContainer {
+        public NoAgentVmDatastore(System.Type pt, string pp) : base(pt, pp) {}
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+        private static System.Type MirroredType = typeof(global::Eam.Issue.NoAgentVmDatastore);
+    }
+}
+namespace VmomiSupport.MetaTypes.Eam {
+    /// <summary>
+    /// Query-building mirror of Eam.Agent: the root path, its runtime and config properties, and
+    /// the names of its remote methods.
+    /// </summary>
+    public class Agent : VmomiSupport.PropertyContainer {
+        public Agent(System.Type pt, string pp) : base(pt, pp) {}
+        protected override System.Type GetMyType() {
+            return MirroredType;
+        }
+        public static Agent PropertyPath {
+            get {
+                return new Agent(MirroredType, "");
+            }
+        }
+        public VirtualInfrastructure.PropertyPath Runtime {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "runtime");
+            }
+        }
+        public VirtualInfrastructure.PropertyPath Config {
+            get {
+                return new VirtualInfrastructure.PropertyPath(_Provider, _Path + _Resolver + "config");
+            }
+        }
+        public const string QueryRuntime = "QueryRuntime";
+        public const string MarkAsAvailable = "MarkAsAvailable";
+        public const string QueryConfig = "QueryConfig";
+        private static System.Type MirroredType = typeof(global::Eam.Agent);
     }
 }
